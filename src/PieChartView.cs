@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Collections.Specialized;
+using DevExpress.Maui.Charts.Internal;
+using DevExpress.Maui.Charts;
+using Microsoft.Maui.Controls;
+using DevExpress.Licensing;
+using System.Linq;
+using Microsoft.Maui.Graphics;
+using DevExpress.Maui.Core.Internal;
+using DevExpress.Data.Filtering;
+using Microsoft.Maui;
+namespace DevExpress.Maui.Charts {
+    /// <summary>
+    /// Pie chart whose selections map to data keys of its series, or to the series itself.
+    /// </summary>
+    [DXLicenseMAUI]
+    public class PieChartView : ChartBaseView {
+        static readonly BindablePropertyKey SeriesPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<PieChartView, PieSeriesCollection>("Series", null);
+        public static readonly BindableProperty SeriesProperty = SeriesPropertyKey.BindableProperty;
+        public static readonly BindableProperty ChartStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieChartView, PieChartStyle>("ChartStyle", null);
+        public static readonly BindableProperty HintProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieChartView, PieHint>("Hint", null);
+        public static readonly BindableProperty SelectionBehaviorProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PieChartView, SelectionBehavior>("SelectionBehavior", SelectionBehavior.Explode);
+        internal static void Init() {
+        }
+        /// <summary>
+        /// Each point index becomes one key; e.g. indices [2,5] in series 0 give two keys. A series
+        /// index out of range throws.
+        /// </summary>
+        protected override IList<object> ConvertToDataItemsInfo(params SeriesPointInfo[] itemsInfo) {
+            List<object> retVal = new List<object>();
+            foreach (var i in itemsInfo) {
+                var series = Series[i.SeriesIndex];
+                if (i.DataPointIndices != null && i.DataPointIndices.Length > 0) {
+                    var dataSeries = series.Data;
+                    foreach (var j in i.DataPointIndices) {
+                        var data = dataSeries.GetKey(j);
+                        retVal.Add(data);
+                    }
+                }
+                else {
+                    // No point indices means the whole series was selected, so the series object
+                    // stands in for data.
+                    retVal.Add(series);
+                }
+            }
+            return retVal;
+        }
+        /// <summary>
+        /// Unlike the selection mapping, a series with no indices still produces one entry, with
+        /// empty data.
+        /// </summary>
+        protected override IList<SeriesPointData> ConvertToPlatformInfo(params SeriesPointInfo[] itemsInfo) {
+            List<SeriesPointData> retval = new List<SeriesPointData>();
+            foreach (var i in itemsInfo) {
+                var series = Series[i.SeriesIndex];
+                List<object> data = new List<object>();
+                if (i.DataPointIndices != null && i.DataPointIndices.Length > 0) {
+                    var dataSeries = series.Data;
+                    foreach (var j in i.DataPointIndices) {
+                        data.Add(dataSeries.GetKey(j));
+                    }
+                }
+                retval.Add(new SeriesPointData(series, data));
+            }
+            return retval;
+        }
+        public PieChartView() {
+            // Series is read-only, so this collection lives for the view's lifetime and the
+            // handler is attached once.
+            SetValue(SeriesPropertyKey, new PieSeriesCollection());
+            Series.CollectionChanged += SeriesCollectionChanged;
+        }
+        void SeriesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
+            switch(e.Action) {
+                case NotifyCollectionChangedAction.Add:
+                    AddSeriesToLogicalTree(e.NewItems);
+                    break;
+                case NotifyCollectionChangedAction.Remove:
+                    RemoveSeriesFromLogicalTree(e.OldItems);
+                    break;
+                case NotifyCollectionChangedAction.Replace:
+                    RemoveSeriesFromLogicalTree(e.OldItems);
+                    AddSeriesToLogicalTree(e.NewItems);
+                    break;
+                case NotifyCollectionChangedAction.Reset:
+                    // Reset reports no old items, so the current contents are removed; this runs
+                    // after clearing, when the collection may already be empty.
+                    RemoveSeriesFromLogicalTree(Series.ToList());
+                    break;
+                // Moving changes order only, so logical-tree membership stays as it is.
+                case NotifyCollectionChangedAction.Move:
+                    break;
+                default:
+                    break;
+            }
+        }
+        void RemoveSeriesFromLogicalTree(IList items) {
+            foreach (PieSeries series in items)
+                RemoveLogicalChild(series);
+        }
+        void AddSeriesToLogicalTree(IList items) {
+            foreach (PieSeries series in items)
+                AddLogicalChild(series);
+        }
+
+        public PieSeriesCollection Series { get { return (PieSeriesCollection)GetValue(SeriesProperty); } }
+        public PieHint Hint { get { return (PieHint)GetValue(HintProperty); } set { SetValue(HintProperty, value); } }
+        public PieChartStyle ChartStyle { get { return (PieChartStyle)GetValue(ChartStyleProperty); } set { SetValue(ChartStyleProperty, value); } }
+        public SelectionBehavior SelectionBehavior { get { return (SelectionBehavior)GetValue(SelectionBehaviorProperty); } set { SetValue(SelectionBehaviorProperty, value); } }
+    }
+}
