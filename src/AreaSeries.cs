@@ -1,4 +1,3 @@
-using DevExpress.Maui.Charts.Internal.Drawing;
 using Microsoft.Maui.Controls;
 
 namespace DevExpress.Maui.Charts {

@@ -1,4 +1,3 @@
-using DevExpress.Maui.Charts.Internal.Drawing;
 using DevExpress.Maui.Charts.Native;
 using Microsoft.Maui.Controls;
 using DevExpress.Maui.Charts.Internal;

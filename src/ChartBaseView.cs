@@ -11,7 +11,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using Microsoft.Maui.Graphics;
-using DevExpress.Data.Filtering;
 namespace DevExpress.Maui.Charts {
     /// <summary>
     /// Base for chart views; owns selection state, hint events and a queue of updates replayed to

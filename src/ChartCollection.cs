@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls;
 using DevExpress.Licensing;
 using Microsoft.Maui.Graphics;
 using DevExpress.Maui.Core.Internal;
-using DevExpress.Data.Filtering;
 using Microsoft.Maui;
 namespace DevExpress.Maui.Charts {
     /// <summary>

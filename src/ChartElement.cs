@@ -1,11 +1,9 @@
-using DevExpress.Data.Filtering;
 using DevExpress.Maui.Charts.Internal;
 using DevExpress.Maui.Core.Internal;
 using Microsoft.Maui.Controls;
 using DevExpress.Licensing;
 using DevExpress.Maui.Charts;
 using Microsoft.Maui.Graphics;
-using DevExpress.Maui.Mvvm;
 namespace DevExpress.Maui.Charts {
     /// <summary>
     /// Concrete element type with no members of its own beyond the base.

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using DevExpress.Data.Filtering;
 using DevExpress.Maui.Charts.Internal;
 using DevExpress.Maui.Core.Internal;
 using Microsoft.Maui.Controls;
@@ -8,7 +7,6 @@ using DevExpress.Licensing;
 using System.Collections.Generic;
 using DevExpress.Maui.Charts;
 using Microsoft.Maui.Graphics;
-using DevExpress.Maui.Mvvm;
 namespace DevExpress.Maui.Charts {
     /// <summary>
     /// Base for non-view chart parts; queues updates and passes binding context to children through

@@ -8,9 +8,7 @@ using System.Windows.Input;
 
 namespace DevExpress.Maui.Charts {
     using System;
-    using DevExpress.Charts.Native;
     using DevExpress.Maui.Charts.Internal;
-    using DevExpress.Utils;
 
 
     [DevExpress.Licensing.DXLicenseMAUIAttribute]

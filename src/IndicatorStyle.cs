@@ -1,9 +1,7 @@
 using DevExpress.Maui.Core.Internal;
-using DevExpress.Maui.Helpers.Internal;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
-using DevExpress.Maui.Controls.Internal;
 
 namespace DevExpress.Maui.Charts {
     /// <summary>

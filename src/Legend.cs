@@ -1,5 +1,4 @@
 using Microsoft.Maui.Controls;
-using DevExpress.Maui.Core;
 using DevExpress.Maui.Core.Internal;
 
 namespace DevExpress.Maui.Charts {

@@ -9,7 +9,6 @@ using DevExpress.Licensing;
 using System.Linq;
 using Microsoft.Maui.Graphics;
 using DevExpress.Maui.Core.Internal;
-using DevExpress.Data.Filtering;
 using Microsoft.Maui;
 namespace DevExpress.Maui.Charts {
     /// <summary>

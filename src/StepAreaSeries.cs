@@ -1,4 +1,3 @@
-using DevExpress.Maui.Charts.Internal.Drawing;
 using Microsoft.Maui.Controls;
 using DevExpress.Maui.Core.Internal;
 

@@ -1,4 +1,3 @@
-using DevExpress.Maui.Controls.Internal;
 using DevExpress.Maui.Core.Internal;
 using Microsoft.Maui.Graphics;
 namespace DevExpress.Maui.Charts {

@@ -4,9 +4,9 @@ namespace DevExpress.Maui.Charts.Native {
 	/// </summary>
 	public class AxisStripBaseCollection<TChartElement> : ChartElementCollection<TChartElement> where TChartElement : class, IStrip {
 		/// <summary>
-		/// Hides the base Owner with a cast to Axis, so an owner of any other type throws
+		/// Hides the base Owner with a cast to AxisBase, so an owner of any other type throws
 		/// InvalidCastException here.
 		/// </summary>
-		internal new Axis? Owner => (Axis)base.Owner;
+		internal new AxisBase? Owner => (AxisBase)base.Owner;
 	}
 }

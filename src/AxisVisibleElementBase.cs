@@ -1,0 +1,4 @@
+namespace DevExpress.Maui.Charts;
+
+public abstract class AxisVisibleElementBase : ChartElement {
+}
