@@ -1,25 +1,33 @@
 using System;
 using System.Windows.Input;
+using Microsoft.Maui.Graphics;
 
 namespace DevExpress.Maui.Charts.Internal {
-    class ShowHintCommand : ICommand {
-        readonly ChartView chart;
-        public ShowHintCommand(ChartView chart) {
-            this.chart = chart;
+    /// <summary>
+    /// The chart's hint commands can always execute.
+    /// </summary>
+    abstract class HintCommandBase : ICommand {
+        protected HintCommandBase(ChartView chart) {
+            Chart = chart;
         }
+        protected ChartView Chart { get; }
         event EventHandler ICommand.CanExecuteChanged { add { } remove { } }
         public bool CanExecute(object parameter) => true;
-        public void Execute(object parameter) {
+        public abstract void Execute(object parameter);
+    }
+    /// <summary>
+    /// The parameter is the screen point to show the hint at.
+    /// </summary>
+    class ShowHintCommand : HintCommandBase {
+        public ShowHintCommand(ChartView chart) : base(chart) { }
+        public override void Execute(object parameter) {
+            Chart.ShowHint((Point)parameter);
         }
     }
-    class HideHintCommand : ICommand {
-        readonly ChartView chart;
-        public HideHintCommand(ChartView chart) {
-            this.chart = chart;
-        }
-        event EventHandler ICommand.CanExecuteChanged { add { } remove { } }
-        public bool CanExecute(object parameter) => true;
-        public void Execute(object parameter) {
+    class HideHintCommand : HintCommandBase {
+        public HideHintCommand(ChartView chart) : base(chart) { }
+        public override void Execute(object parameter) {
+            Chart.HideHint();
         }
     }
 }

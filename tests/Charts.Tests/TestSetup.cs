@@ -1,6 +1,8 @@
 using System.Runtime.CompilerServices;
 using DevExpress.Maui.Stubs;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Charts.Tests;
 
 static class TestSetup {

@@ -1,4 +1,7 @@
+using System.Runtime.CompilerServices;
 using Microsoft.Maui.Hosting;
+using DevExpress.Maui.Charts;
+using DevExpress.Maui.Core.Internal;
 using DevExpress.Licensing;
 
 namespace DevExpress.Maui {
@@ -13,8 +16,14 @@ namespace DevExpress.Maui {
 		/// <param name="builder">A MauiAppBuilder instance to use with the library.</param>
 		/// <returns>An updated MauiAppBuilder instance.</returns>
 		public static MauiAppBuilder UseDevExpressCharts(this MauiAppBuilder builder) {
-			// The builder is returned unchanged, so calls can be chained with other MauiAppBuilder
-			// extensions in MauiProgram.
+			// ChartBaseView's static constructor records the chart handlers; they join the app's
+			// handlers, and the same builder is returned for chaining in MauiProgram.
+			RuntimeHelpers.RunClassConstructor(typeof(ChartBaseView).TypeHandle);
+			builder.ConfigureMauiHandlers(handlers => {
+				foreach(var handler in DevExpressHandlers.Handlers)
+					handlers.AddHandler(handler.Key, handler.Value);
+			});
+			Initializer.Init();
 			return builder;
 		}
 	}
