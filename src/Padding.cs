@@ -24,7 +24,7 @@ namespace DevExpress.Maui.Charts {
         /// Sets every side to the same value.
         /// </summary>
         public Padding(int all) : this(all, all, all, all) { }
-        public Padding(int left, int right, int top, int bottom) {
+        public Padding(int left, int top, int right, int bottom) {
             Left = left;
             Right = right;
             Top = top;
