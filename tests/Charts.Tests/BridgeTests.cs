@@ -18,7 +18,7 @@ public class BridgeTests {
   </dx:ChartView.Series>
 </dx:ChartView>");
         ((XYSeries)chart.Series[0]).Data = new Keys("a", "b", "c");
-                return chart;
+        return chart;
     }
 
     [Fact]
