@@ -18,7 +18,7 @@ namespace DevExpress.Maui.Charts.Android.Internal {
             this.createController = createController;
         }
         public void Update(IList items, IList nativeItems) {
-            Dispose();
+            Detach();
             this.items = items;
             this.nativeItems = nativeItems;
             ((INotifyCollectionChanged)items).CollectionChanged += ItemsChanged;
@@ -53,10 +53,13 @@ namespace DevExpress.Maui.Charts.Android.Internal {
             while(controllers.Count > 0)
                 RemoveAt(controllers.Count - 1);
         }
-        public void Dispose() {
+        void Detach() {
             if(items != null)
                 ((INotifyCollectionChanged)items).CollectionChanged -= ItemsChanged;
             Clear();
+        }
+        public void Dispose() {
+            Detach();
         }
     }
 }

@@ -63,18 +63,9 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                 NativeElement.QualitativePosition = Element.QualitativePosition;
                 break;
                 case nameof(Element.RelativeAxis):
-                axisControllerRepository.ReleaseElementController(relativeAxis, this);
-                relativeAxis = Element.RelativeAxis;
-                NativeElement.RelativeAxis = GetRelativeAxisController()?.NativeElement;
+                NativeElement.RelativeAxis = axisControllerRepository.ReplaceAxis(ref relativeAxis, Element.RelativeAxis, this, Context);
                 break;
             }
-        }
-        AxisBaseController GetRelativeAxisController() {
-            if(relativeAxis is AxisX axisX)
-                return axisControllerRepository.GetAxisXController(axisX, this, Context);
-            if(relativeAxis is NumericAxisY axisY)
-                return axisControllerRepository.GetAxisYController(axisY, this, Context);
-            return null;
         }
         protected override Nav.ChartElement CreateNativeElement() {
             return new Nav.AxisDisplayPositionRelative();
