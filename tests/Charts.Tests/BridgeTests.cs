@@ -97,6 +97,10 @@ public class BridgeTests {
         var native = ChartHost.Native<Nav.ChartView>(chart);
         Assert.Equal("line", native.Series[0].DisplayName);
         Assert.Equal(5, ((Nav.BubbleSeries)native.Series[1]).MinSize);
+
+        chart.Handler.DisconnectHandler();
+        chart.SetSelected(0, 0, false);
+        Assert.Single(native.SelectedItems);
     }
 
     [Fact]
