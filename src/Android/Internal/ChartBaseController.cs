@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
 using Android.Content;
@@ -25,6 +26,10 @@ namespace DevExpress.Maui.Charts.Android.Internal {
         public new Nav.ChartViewBase NativeElement => (Nav.ChartViewBase)base.NativeElement;
         protected AxisControllerRepository AxisControllerRepository { get; } = new AxisControllerRepository();
         protected abstract IEnumerable<SeriesBase> ActualSeries { get; }
+        /// <summary>
+        /// The collections whose changes change ActualSeries.
+        /// </summary>
+        protected abstract IEnumerable<INotifyCollectionChanged> SeriesCollections { get; }
 
         protected override Nav.ChartElement CreateNativeElement() {
             return nativeChart;
@@ -41,13 +46,24 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                 case nameof(Element.Theme):
                 NativeElement.Theme = (int)Element.Theme;
                 break;
+                // Both views name their series Series and set it once, in their constructors; a
+                // view follows its collections before this controller does, so ActualSeries is
+                // current when a change arrives here.
+                case nameof(ChartView.Series):
+                foreach(var collection in SeriesCollections)
+                    collection.CollectionChanged += SeriesCollectionChanged;
+                UpdateSeries();
+                break;
             }
+        }
+        void SeriesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
+            UpdateSeries();
         }
         /// <summary>
         /// Keeps one controller per series, disposes those of removed series, and hands the native
         /// series to the chart in the order of ActualSeries.
         /// </summary>
-        protected void UpdateSeries() {
+        void UpdateSeries() {
             var actualSeries = ActualSeries.ToList();
             foreach(var removed in seriesControllers.Keys.Except(actualSeries).ToList()) {
                 seriesControllers[removed].Dispose();
@@ -101,6 +117,10 @@ namespace DevExpress.Maui.Charts.Android.Internal {
             nativeChart.SelectionChanged -= NativeSelectionChanged;
             nativeChart.HintShown -= NativeHintShown;
             nativeChart.HintHidden -= NativeHintHidden;
+            if(Element != null) {
+                foreach(var collection in SeriesCollections)
+                    collection.CollectionChanged -= SeriesCollectionChanged;
+            }
             foreach(var controller in seriesControllers.Values)
                 controller.Dispose();
             seriesControllers.Clear();
