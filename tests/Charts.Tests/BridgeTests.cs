@@ -79,9 +79,13 @@ public class BridgeTests {
         chart.HideHint();
         Assert.Equal(1, hidden);
 
+        ((XYSeries)chart.Series[1]).Data = new Keys("x", "y");
+        chart.ShowHint(1, 1);
+        Assert.Equal(new object[] { "y" }, shown[1].SeriesPointData.Single().Keys);
+
         chart.ShowHintCommand.Execute(new Point(3, 4));
-        Assert.Equal(new Point(3, 4), shown[1].ScreenPoint);
-        Assert.Empty(shown[1].SeriesPointData);
+        Assert.Equal(new Point(3, 4), shown[2].ScreenPoint);
+        Assert.Empty(shown[2].SeriesPointData);
         Assert.True(chart.HideHintCommand.CanExecute(null));
         chart.HideHintCommand.Execute(null);
         Assert.Equal(2, hidden);
