@@ -136,8 +136,11 @@ public class BridgeTests {
     }
 
     [Fact]
-    public void AppThemeChangeInvalidatesTheView() {
+    public void ChartTakesAndFollowsTheAppTheme() {
         var app = Application.Current ?? new Application();
+        app.UserAppTheme = AppTheme.Dark;
+        Assert.Equal(1, ChartHost.Native<Nav.ChartView>(ChartHost.Connect(LoadChart())).Theme);
+        app.UserAppTheme = AppTheme.Light;
         var chart = ChartHost.Connect(LoadChart());
         bool? themeChanged = null;
         ((IDXViewController)chart).InvalidateView += (s, e) => themeChanged = e.IsThemeChanged;
