@@ -9,8 +9,8 @@ namespace DevExpress.Maui.Charts {
         /// These limits only take effect while MaxLimitEnabled and MinLimitEnabled on StripBase are
         /// true.
         /// </summary>
-        public static readonly BindableProperty MaxLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(nameof(MaxLimit), 0d, BindingMode.OneWay);
-        public static readonly BindableProperty MinLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(nameof(MinLimit), 1d, BindingMode.OneWay);
+        public static readonly BindableProperty MaxLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(nameof(MaxLimit), 1d, BindingMode.OneWay);
+        public static readonly BindableProperty MinLimitProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericStrip, double>(nameof(MinLimit), 0d, BindingMode.OneWay);
         public double MaxLimit {
             get { return (double)GetValue(MaxLimitProperty); }
             set { SetValue(MaxLimitProperty, value); }

@@ -84,9 +84,9 @@ namespace DevExpress.Maui.Charts {
                     AddSeriesToLogicalTree(e.NewItems);
                     break;
                 case NotifyCollectionChangedAction.Reset:
-                    // Reset reports no old items, so the current contents are removed; this runs
-                    // after clearing, when the collection may already be empty.
-                    RemoveSeriesFromLogicalTree(Series.ToList());
+                    // Reset reports no old items and runs after clearing, so the series that are
+                    // logical children but no longer in the collection are removed.
+                    RemoveSeriesFromLogicalTree(((IVisualTreeElement)this).GetVisualChildren().OfType<PieSeries>().Except(Series).ToList());
                     break;
                 // Moving changes order only, so logical-tree membership stays as it is.
                 case NotifyCollectionChangedAction.Move:

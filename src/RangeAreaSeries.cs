@@ -67,11 +67,11 @@ namespace DevExpress.Maui.Charts {
         public static readonly BindableProperty Line1MarkersVisibleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, bool>(RangeAreaSeriesStrings.Line1MarkersVisible, false);
         public static readonly BindableProperty Line2MarkersVisibleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, bool>(RangeAreaSeriesStrings.Line2MarkersVisible, false);
         /// <summary>
-        /// Unlike the other series here, label and style are registered without the logical child
-        /// handler, so assigning them does not run it.
+        /// Like the other series here, label and style are registered with the logical child
+        /// handler, so assigning them makes them logical children.
         /// </summary>
-        public static readonly BindableProperty LabelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, RangeAreaSeriesLabel>(RangeAreaSeriesStrings.Label, null);
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, RangeAreaSeriesStyle>(RangeAreaSeriesStrings.Style, null);
+        public static readonly BindableProperty LabelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, RangeAreaSeriesLabel>(RangeAreaSeriesStrings.Label, null, propertyChanged: ChartElementBase.OnLogicalChildChanged);
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, RangeAreaSeriesStyle>(RangeAreaSeriesStrings.Style, null, propertyChanged: ChartElementBase.OnLogicalChildChanged);
         public static readonly BindableProperty Line1PointColorizerProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, IPointColorizer>(RangeAreaSeriesStrings.Line1PointColorizer, null);
         public static readonly BindableProperty Line2PointColorizerProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, IPointColorizer>(RangeAreaSeriesStrings.Line2PointColorizer, null);
         public static readonly BindableProperty LegendItemsBehaviorProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeries, LegendItemsBehavior>(RangeAreaSeriesStrings.LegendItemsBehavior, LegendItemsBehavior.Series);

@@ -64,6 +64,11 @@ public class AxesTests {
         Assert.Equal((14f, 20d, "max", Colors.Yellow, "new"), (y.Label.Style.TextStyle.Size, ((Nav.NumericRange)y.Range).Max, line.Title.Text, strip.Style.Fill, y.Title.Text));
         Assert.IsType<Nav.AxisLabelEngineeringNotation>(y.LabelValueNotation);
         Assert.Empty(x.LabelFormatAutoReplaceOptions.LabelFormats);
+
+        axis.Synchronizer = new ChartSynchronizer();
+        Assert.NotNull(y.Synchronizer);
+        axis.Synchronizer = null;
+        Assert.Null(y.Synchronizer);
     }
 
     [Fact]
@@ -139,6 +144,8 @@ public class AxesTests {
         var chart = Chart("<dx:NumericAxisY/>");
         chart.AxisY.LabelTextFormatter = new Formatter();
         Assert.Equal("#5", Native(chart).AxisY.FormatLabel(5));
+        chart.AxisY.LabelTextFormatter = null;
+        Assert.Equal("5", Native(chart).AxisY.FormatLabel(5));
     }
     class Formatter : IAxisLabelTextFormatter {
         public string Format(object value) => "#" + value;

@@ -128,7 +128,7 @@ public class BridgeTests {
         var native = ChartHost.Native<Nav.ChartView>(chart);
         var point = new PointSeries { DisplayName = "point" };
         chart.Series.Insert(0, point);
-        Assert.Equal(new[] { "line", "bubble", "point" }, native.Series.Select(s => s.DisplayName));
+        Assert.Equal(new[] { "point", "line", "bubble" }, native.Series.Select(s => s.DisplayName));
         chart.Series.Remove(point);
         Assert.Equal(2, native.Series.Count);
         chart.Series.Clear();

@@ -62,8 +62,9 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                 NativeElement.Label = (Nav.AxisLabel)labelController.UpdateElement(Element.Label);
                 break;
                 case (nameof(Element.LabelTextFormatter)):
-                // A new formatter wrapper is built on every change, not reused.
-                NativeElement.LabelTextFormatter = new AxisLabelTextFormatter(Element.LabelTextFormatter);
+                // A new formatter wrapper is built on every change, not reused; a null formatter
+                // clears the native one.
+                NativeElement.LabelTextFormatter = Element.LabelTextFormatter == null ? null : new AxisLabelTextFormatter(Element.LabelTextFormatter);
                 break;
                 case (nameof(Element.Style)):
                 NativeElement.Style = (Nav.AxisStyle)styleController.UpdateElement(Element.Style);
@@ -76,8 +77,8 @@ namespace DevExpress.Maui.Charts.Android.Internal {
                 break;
                 case (nameof(Element.Synchronizer)):
                 // The synchronizer's native object is taken from the element, with a factory for
-                // when none exists yet. A null Synchronizer would throw here.
-                NativeElement.Synchronizer = (Nav.ChartSynchronizer)Element.Synchronizer.GetNativeObject(() => new Nav.ChartSynchronizer());
+                // when none exists yet. A null Synchronizer clears the native one.
+                NativeElement.Synchronizer = (Nav.ChartSynchronizer)Element.Synchronizer?.GetNativeObject(() => new Nav.ChartSynchronizer());
                 break;
                 case (nameof(Element.Layout)):
                 NativeElement.Layout = (Nav.AxisLayout)layoutController.UpdateElement(Element.Layout);
