@@ -234,7 +234,7 @@ namespace DevExpress.Maui.Charts {
         void SeriesCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
             switch (e.Action) {
                 case NotifyCollectionChangedAction.Add:
-                    AddSeries(e.NewItems, sender == Series ? e.NewStartingIndex : Series.Count + e.NewStartingIndex);
+                    AddSeries(e.NewItems, ActualIndex(sender, e.NewStartingIndex));
                     break;
                 case NotifyCollectionChangedAction.Remove:
                     RemoveSeries(e.OldItems);
@@ -243,7 +243,7 @@ namespace DevExpress.Maui.Charts {
                 // position.
                 case NotifyCollectionChangedAction.Replace:
                     RemoveSeries(e.OldItems);
-                    AddSeries(e.NewItems, sender == Series ? e.NewStartingIndex : Series.Count + e.NewStartingIndex);
+                    AddSeries(e.NewItems, ActualIndex(sender, e.NewStartingIndex));
                     break;
                 // Move is ignored, so reordering within a source collection does not change
                 // actualSeriesCollection.
@@ -258,6 +258,13 @@ namespace DevExpress.Maui.Charts {
                     }
                     break;
             }
+        }
+        /// <summary>
+        /// The merged list's index of a position in either collection: the user's series come
+        /// first, the generated ones after them.
+        /// </summary>
+        int ActualIndex(object sender, int index) {
+            return sender == Series ? index : Series.Count + index;
         }
         /// <summary>
         /// Removes every series from the merged list and detaches it as a logical child.
