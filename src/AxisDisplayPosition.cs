@@ -38,12 +38,12 @@ namespace DevExpress.Maui.Charts {
         public static readonly BindableProperty DateTimePositionProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisDisplayPositionRelative, DateTime>(nameof(DateTimePosition), DateTime.MinValue, BindingMode.OneWay);
         public static readonly BindableProperty QualitativePositionProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisDisplayPositionRelative, string>(nameof(QualitativePosition), (string)null, BindingMode.OneWay);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisDisplayPositionRelative, string>(nameof(QualitativePosition), null, BindingMode.OneWay);
         /// <summary>
         /// Null by default, so no axis is referenced until this is set.
         /// </summary>
         public static readonly BindableProperty RelativeAxisProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisDisplayPositionRelative, AxisBase>(nameof(RelativeAxis), (AxisBase)null, BindingMode.OneWay);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisDisplayPositionRelative, AxisBase>(nameof(RelativeAxis), null, BindingMode.OneWay);
         public double NumericPosition { get { return (double)GetValue(NumericPositionProperty); } set { SetValue(NumericPositionProperty, value); } }
         public DateTime DateTimePosition { get { return (DateTime)GetValue(DateTimePositionProperty); } set { SetValue(DateTimePositionProperty, value); } }
         public string QualitativePosition { get { return (string)GetValue(QualitativePositionProperty); } set { SetValue(QualitativePositionProperty, value); } }

@@ -10,7 +10,7 @@ namespace DevExpress.Maui.Charts {
         /// child.
         /// </summary>
         public static readonly BindableProperty StyleProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabelBase, AxisLabelStyle>(nameof(Style), (AxisLabelStyle)null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabelBase, AxisLabelStyle>(nameof(Style), null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
         public static readonly BindableProperty VisibleProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabelBase, bool>(nameof(Visible), true, BindingMode.OneWay);
         public AxisLabelStyle Style { get { return (AxisLabelStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
@@ -27,13 +27,13 @@ namespace DevExpress.Maui.Charts {
         /// A null TextFormat leaves the label text format unset.
         /// </summary>
         public static readonly BindableProperty TextFormatProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabel, string>(nameof(TextFormat), (string)null, BindingMode.OneWay);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabel, string>(nameof(TextFormat), null, BindingMode.OneWay);
         /// <summary>
         /// Same logical-child handling as Style. Null by default, which leaves no overlap options
         /// set.
         /// </summary>
         public static readonly BindableProperty ResolveOverlappingOptionsProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabel, AxisLabelResolveOverlappingOptions>(nameof(ResolveOverlappingOptions), (AxisLabelResolveOverlappingOptions)null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabel, AxisLabelResolveOverlappingOptions>(nameof(ResolveOverlappingOptions), null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
         public static readonly BindableProperty StaggeredProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabel, bool>(nameof(Staggered), false, BindingMode.OneWay);
         /// <summary>

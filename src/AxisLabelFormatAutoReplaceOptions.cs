@@ -13,7 +13,7 @@ namespace DevExpress.Maui.Charts {
         public static readonly BindableProperty MeasureUnitProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeLabelFormat, DateTimeMeasureUnit>(nameof(MeasureUnit), DateTimeMeasureUnit.Default, BindingMode.OneWay);
         public static readonly BindableProperty FormatProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeLabelFormat, string>(nameof(Format), (string)null, BindingMode.OneWay);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeLabelFormat, string>(nameof(Format), null, BindingMode.OneWay);
         public DateTimeMeasureUnit MeasureUnit { get { return (DateTimeMeasureUnit)GetValue(MeasureUnitProperty); } set { SetValue(MeasureUnitProperty, value); } }
         public string Format { get { return (string)GetValue(FormatProperty); } set { SetValue(FormatProperty, value); } }
     }
@@ -99,7 +99,7 @@ namespace DevExpress.Maui.Charts {
         /// </summary>
         public static readonly BindableProperty EnabledProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AxisLabelFormatAutoReplaceOptions, bool>(nameof(Enabled), true, BindingMode.OneWay);
-        static readonly BindablePropertyKey LabelFormatsPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<AxisLabelFormatAutoReplaceOptions, DateTimeLabelFormatCollection>(nameof(LabelFormats), (DateTimeLabelFormatCollection)null, BindingMode.OneWay);
+        static readonly BindablePropertyKey LabelFormatsPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<AxisLabelFormatAutoReplaceOptions, DateTimeLabelFormatCollection>(nameof(LabelFormats), null, BindingMode.OneWay);
         public static readonly BindableProperty LabelFormatsProperty = LabelFormatsPropertyKey.BindableProperty;
         public bool Enabled { get { return (bool)GetValue(EnabledProperty); } set { SetValue(EnabledProperty, value); } }
         public DateTimeLabelFormatCollection LabelFormats { get { return (DateTimeLabelFormatCollection)GetValue(LabelFormatsProperty); } }

@@ -12,7 +12,7 @@ namespace DevExpress.Maui.Charts {
         /// no range set on this axis.
         /// </summary>
         public static new readonly BindableProperty RangeProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeAxisX, DateRange>(nameof(Range), (DateRange)null, BindingMode.OneWay);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeAxisX, DateRange>(nameof(Range), null, BindingMode.OneWay);
         public static readonly BindableProperty AggregationTypeProperty =
             ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeAxisX, AggregationType>(nameof(AggregationType), DevExpress.Maui.Charts.AggregationType.Average, BindingMode.OneWay);
         public static readonly BindableProperty GridAlignmentProperty =
@@ -27,8 +27,8 @@ namespace DevExpress.Maui.Charts {
         /// Read-only keys: only this class can replace the collections, while callers can still add
         /// items to them.
         /// </summary>
-        static readonly BindablePropertyKey ConstantLinesPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<DateTimeAxisX, DateTimeConstantLineCollection>(nameof(ConstantLines), (DateTimeConstantLineCollection)null, BindingMode.OneWay);
-        static readonly BindablePropertyKey StripsPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<DateTimeAxisX, DateTimeStripCollection>(nameof(Strips), (DateTimeStripCollection)null, BindingMode.OneWay);
+        static readonly BindablePropertyKey ConstantLinesPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<DateTimeAxisX, DateTimeConstantLineCollection>(nameof(ConstantLines), null, BindingMode.OneWay);
+        static readonly BindablePropertyKey StripsPropertyKey = ChartsBindingUtils.ChartsInstance.CreateBindablePropertyReadOnly<DateTimeAxisX, DateTimeStripCollection>(nameof(Strips), null, BindingMode.OneWay);
         public static readonly BindableProperty ConstantLinesProperty = ConstantLinesPropertyKey.BindableProperty;
         public static readonly BindableProperty StripsProperty = StripsPropertyKey.BindableProperty;
         public static readonly BindableProperty EmptyRangesVisibleProperty =
@@ -38,7 +38,7 @@ namespace DevExpress.Maui.Charts {
         /// assigned options object is handled as a logical child of the axis.
         /// </summary>
         public static readonly BindableProperty LabelFormatAutoReplaceOptionsProperty =
-            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeAxisX, AxisLabelFormatAutoReplaceOptions>(nameof(LabelFormatAutoReplaceOptions), (AxisLabelFormatAutoReplaceOptions)null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
+            ChartsBindingUtils.ChartsInstance.CreateBindableProperty<DateTimeAxisX, AxisLabelFormatAutoReplaceOptions>(nameof(LabelFormatAutoReplaceOptions), null, BindingMode.OneWay, propertyChanged: OnLogicalChildChanged);
         /// <summary>
         /// Empty static method; calling it forces this type's static bindable properties to be
         /// initialized.

@@ -47,8 +47,8 @@ namespace DevExpress.Maui.Charts {
         /// <summary>
         /// Both line styles default to null, and a null value sets no style for that line.
         /// </summary>
-        public static readonly BindableProperty ArgumentLineStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<HintStyle, CrosshairLineStyle>(nameof(ArgumentLineStyle), (CrosshairLineStyle)null);
-        public static readonly BindableProperty ValueLineStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<HintStyle, CrosshairLineStyle>(nameof(ValueLineStyle), (CrosshairLineStyle)null);
+        public static readonly BindableProperty ArgumentLineStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<HintStyle, CrosshairLineStyle>(nameof(ArgumentLineStyle), null);
+        public static readonly BindableProperty ValueLineStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<HintStyle, CrosshairLineStyle>(nameof(ValueLineStyle), null);
         /// <summary>
         /// Starts at DefaultValues.DefaultInt, like the other int settings, so leaving it unset is
         /// not the same as setting zero.

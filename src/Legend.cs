@@ -50,9 +50,9 @@ namespace DevExpress.Maui.Charts {
         /// With no value set, the legend sits centered below the plot area, runs left to right and
         /// is visible.
         /// </summary>
-        public static readonly BindableProperty VerticalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendVerticalPosition>(LegendStrings.VerticalPosition, (LegendVerticalPosition)(LegendVerticalPosition.BottomOutside));
-        public static readonly BindableProperty HorizontalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendHorizontalPosition>(LegendStrings.HorizontalPosition, (LegendHorizontalPosition)(LegendHorizontalPosition.Center));
-        public static readonly BindableProperty OrientationProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendOrientation>(LegendStrings.Orientation, (LegendOrientation)(LegendOrientation.LeftToRight));
+        public static readonly BindableProperty VerticalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendVerticalPosition>(LegendStrings.VerticalPosition, LegendVerticalPosition.BottomOutside);
+        public static readonly BindableProperty HorizontalPositionProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendHorizontalPosition>(LegendStrings.HorizontalPosition, LegendHorizontalPosition.Center);
+        public static readonly BindableProperty OrientationProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<Legend, LegendOrientation>(LegendStrings.Orientation, LegendOrientation.LeftToRight);
         /// <summary>
         /// Swapping the style goes through the logical child handler so the new style object joins
         /// the element tree; no default is given.

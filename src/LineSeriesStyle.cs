@@ -51,7 +51,7 @@ namespace DevExpress.Maui.Charts {
 		/// across the area.
 		/// </summary>
 		public static readonly BindableProperty FillEffectProperty =
-			ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AreaSeriesStyle, TransparencyGradient>(nameof(FillEffect), null as TransparencyGradient);
+			ChartsBindingUtils.ChartsInstance.CreateBindableProperty<AreaSeriesStyle, TransparencyGradient>(nameof(FillEffect), null);
 		public TransparencyGradient FillEffect {
 			get { return (TransparencyGradient)GetValue(FillEffectProperty); }
 			set { SetValue(FillEffectProperty, value); }
@@ -84,14 +84,14 @@ namespace DevExpress.Maui.Charts {
 		/// OnLogicalChildChanged runs when this style is replaced, so the nested line style is
 		/// tracked as a logical child; Line2Style works the same way.
 		/// </summary>
-		public static readonly BindableProperty Line1StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesStyle, LineSeriesStyle>(nameof(Line1Style), null as LineSeriesStyle, BindingMode.OneWay, null, OnLogicalChildChanged);
+		public static readonly BindableProperty Line1StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesStyle, LineSeriesStyle>(nameof(Line1Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
 		public LineSeriesStyle Line1Style {
 			get { return (LineSeriesStyle)GetValue(Line1StyleProperty); }
 			set { SetValue(Line1StyleProperty, value); }
 		}
 		#endregion
 		#region Line2Style
-		public static readonly BindableProperty Line2StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesStyle, LineSeriesStyle>(nameof(Line2Style), null as LineSeriesStyle, BindingMode.OneWay, null, OnLogicalChildChanged);
+		public static readonly BindableProperty Line2StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeAreaSeriesStyle, LineSeriesStyle>(nameof(Line2Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
 		public LineSeriesStyle Line2Style {
 			get { return (LineSeriesStyle)GetValue(Line2StyleProperty); }
 			set { SetValue(Line2StyleProperty, value); }

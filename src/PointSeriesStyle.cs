@@ -17,7 +17,7 @@ namespace DevExpress.Maui.Charts {
 		/// OnLogicalChildChanged runs when the marker style is replaced, so the new MarkerStyle is
 		/// tracked as a logical child of this style.
 		/// </summary>
-		public static readonly BindableProperty MarkerStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PointSeriesStyle, MarkerStyle>(nameof(MarkerStyle), null as MarkerStyle, BindingMode.OneWay, null, OnLogicalChildChanged);
+		public static readonly BindableProperty MarkerStyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<PointSeriesStyle, MarkerStyle>(nameof(MarkerStyle), null, BindingMode.OneWay, null, OnLogicalChildChanged);
 		public MarkerStyle MarkerStyle {
 			get { return (MarkerStyle)GetValue(MarkerStyleProperty); }
 			set { SetValue(MarkerStyleProperty, value); }
