@@ -6,7 +6,7 @@ namespace DevExpress.Maui.Charts {
         /// </summary>
         public enum BarSeriesLabelBehavior { Cut, Moving }
 
-        public static readonly Microsoft.Maui.Controls.BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<BarSeriesLabelBase, SeriesLabelStyle>(nameof(Style), null, Microsoft.Maui.Controls.BindingMode.OneWay, null, new Microsoft.Maui.Controls.BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly Microsoft.Maui.Controls.BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<BarSeriesLabelBase, SeriesLabelStyle>(nameof(Style), null, Microsoft.Maui.Controls.BindingMode.OneWay, null, OnLogicalChildChanged);
         public static readonly Microsoft.Maui.Controls.BindableProperty BehaviorProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<BarSeriesLabelBase, BarSeriesLabelBehavior>(nameof(Behavior), BarSeriesLabelBehavior.Moving);
         public SeriesLabelStyle Style { get { return (SeriesLabelStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
         public BarSeriesLabelBase.BarSeriesLabelBehavior Behavior { get { return (BarSeriesLabelBase.BarSeriesLabelBehavior)GetValue(BehaviorProperty); } set { SetValue(BehaviorProperty, value); } }

@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls;
 
 namespace DevExpress.Maui.Charts {
     public abstract class FinancialSeries : XYSeries {
-        public static readonly BindableProperty LabelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<FinancialSeries, FinancialSeriesLabel>(nameof(Label), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty LabelProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<FinancialSeries, FinancialSeriesLabel>(nameof(Label), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public FinancialSeriesLabel Label { get { return (FinancialSeriesLabel)GetValue(LabelProperty); } set { SetValue(LabelProperty, value); } }
 
         /// <summary>
@@ -14,7 +14,7 @@ namespace DevExpress.Maui.Charts {
         protected FinancialSeries() { }
     }
     public class CandleStickSeries : FinancialSeries {
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<CandleStickSeries, CandleStickSeriesStyle>(nameof(Style), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<CandleStickSeries, CandleStickSeriesStyle>(nameof(Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public CandleStickSeriesStyle Style { get { return (CandleStickSeriesStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace DevExpress.Maui.Charts {
 
     }
     public class StockSeries : FinancialSeries {
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<StockSeries, StockSeriesStyle>(nameof(Style), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<StockSeries, StockSeriesStyle>(nameof(Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public StockSeriesStyle Style { get { return (StockSeriesStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace DevExpress.Maui.Charts {
         /// Changes go through OnLogicalChildChanged so that an assigned style is re-parented as a
         /// logical child of this series.
         /// </summary>
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WeightedCloseIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WeightedCloseIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public LineIndicatorStyle Style { get { return (LineIndicatorStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
         public WeightedCloseIndicator() { }
     }

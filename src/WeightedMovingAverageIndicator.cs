@@ -16,7 +16,7 @@ namespace DevExpress.Maui.Charts {
         /// <summary>
         /// A style assigned here is attached as a logical child through OnLogicalChildChanged.
         /// </summary>
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WeightedMovingAverageIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WeightedMovingAverageIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public LineIndicatorStyle Style { get { return (LineIndicatorStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
         public WeightedMovingAverageIndicator() { }
     }

@@ -11,7 +11,7 @@ namespace DevExpress.Maui.Charts {
         /// Routed through OnLogicalChildChanged so that the style joins the logical tree of the
         /// series.
         /// </summary>
-        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WilliamsRIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, new BindableProperty.BindingPropertyChangedDelegate(OnLogicalChildChanged));
+        public static readonly BindableProperty StyleProperty = ChartsBindingUtils.ChartsInstance.CreateBindableProperty<WilliamsRIndicator, LineIndicatorStyle>(nameof(Style), null, BindingMode.OneWay, null, OnLogicalChildChanged);
         public LineIndicatorStyle Style { get { return (LineIndicatorStyle)GetValue(StyleProperty); } set { SetValue(StyleProperty, value); } }
         public WilliamsRIndicator() { }
     }
