@@ -53,7 +53,7 @@ public class NumericAxisX : AxisX {
 	/// The default is -1 rather than 0, so an unset alignment differs from any positive step.
 	/// </summary>
 	public static readonly BindableProperty GridAlignmentProperty =
-		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(nameof(GridAlignment), -1d);
+		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisX, double>(nameof(GridAlignment), DefaultValues.DefaultDouble);
 	/// <summary>
 	/// ConstantLines and Strips can only be set through these private keys, so callers can change
 	/// the contents of a collection but can never replace the collection itself.

@@ -69,7 +69,7 @@ public class NumericAxisY : AxisBase {
 	/// GridOffset starts at 0.
 	/// </summary>
 	public static readonly BindableProperty GridAlignmentProperty =
-		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(nameof(GridAlignment), -1d);
+		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<NumericAxisY, double>(nameof(GridAlignment), DefaultValues.DefaultDouble);
 	/// <summary>
 	/// The type is fully qualified because the property AutoRangeMode has the same name as its enum
 	/// type. A bare AutoRangeMode.Default would be read as a member access on the property.

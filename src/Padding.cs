@@ -10,7 +10,7 @@ namespace DevExpress.Maui.Charts {
         /// <summary>
         /// Empty has all four sides at -1, which is the same test IsEmpty applies.
         /// </summary>
-        public static readonly Padding Empty = new Padding(-1, -1, -1, -1);
+        public static readonly Padding Empty = new Padding(Default, Default, Default, Default);
         const int Default = -1;
         public int Left { get; set; }
         public int Right { get; set; }
@@ -18,7 +18,7 @@ namespace DevExpress.Maui.Charts {
         public int Bottom { get; set; }
         public int Width => Right - Left;
         public int Height => Bottom - Top;
-        public bool IsEmpty => Left == -1 && Right == -1 && Top == -1 && Bottom == -1;
+        public bool IsEmpty => Left == Default && Right == Default && Top == Default && Bottom == Default;
 
         /// <summary>
         /// Sets every side to the same value.

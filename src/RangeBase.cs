@@ -42,5 +42,5 @@ public abstract class RangeBase: ChartElement {
 	/// The default is -1, so an unset margin is distinct from an explicit margin of 0.
 	/// </summary>
 	public static readonly BindableProperty SideMarginProperty =
-		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeBase, double>(nameof(SideMargin), -1d); 
+		ChartsBindingUtils.ChartsInstance.CreateBindableProperty<RangeBase, double>(nameof(SideMargin), DefaultValues.DefaultDouble); 
 }
