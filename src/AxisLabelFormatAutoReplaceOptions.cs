@@ -24,14 +24,14 @@ namespace DevExpress.Maui.Charts {
     public class DateTimeLabelFormatCollection : ObservableCollection<DateTimeLabelFormat> {
         readonly Dictionary<DateTimeMeasureUnit, string> labelFormats = new Dictionary<DateTimeMeasureUnit, string>();
         Dictionary<DateTimeMeasureUnit, string> LabelFormats { get { return labelFormats; } }
-        void RaiseValueTypeAlreadyExistException(DateTimeMeasureUnit measureUnit) {
+        void RaiseMeasureUnitAlreadyExistsException(DateTimeMeasureUnit measureUnit) {
             throw new InvalidOperationException(string.Format("Item with measure unit {0} already exist", measureUnit));
         }
         /// <summary>
         /// Returns the first item with the unit, or null if there is none. This is a linear scan,
         /// which is fine because there is at most one item per unit.
         /// </summary>
-        DateTimeLabelFormat GetItemByType(DateTimeMeasureUnit measureUnit) {
+        DateTimeLabelFormat GetItemByMeasureUnit(DateTimeMeasureUnit measureUnit) {
             return this.Items.FirstOrDefault(x => x.MeasureUnit == measureUnit);
         }
         void OnRemoveItems(IList items) {
@@ -73,18 +73,18 @@ namespace DevExpress.Maui.Charts {
         protected override void InsertItem(int index, DateTimeLabelFormat item) {
             // A duplicate unit throws before the base insert, so the collection and the dictionary
             // are both left unchanged.
-            if(GetItemByType(item.MeasureUnit) != null) {
-                RaiseValueTypeAlreadyExistException(item.MeasureUnit);
+            if(GetItemByMeasureUnit(item.MeasureUnit) != null) {
+                RaiseMeasureUnitAlreadyExistsException(item.MeasureUnit);
             }
             base.InsertItem(index, item);
         }
         protected override void SetItem(int index, DateTimeLabelFormat item) {
-            DateTimeLabelFormat itemWithSameType = GetItemByType(item.MeasureUnit);
+            DateTimeLabelFormat itemWithSameMeasureUnit = GetItemByMeasureUnit(item.MeasureUnit);
             // Replacing the item at its own index is allowed. For example, setting index 2 to a
             // new Day format while index 2 already holds Day succeeds, but it throws if Day sits
             // at index 0.
-            if(itemWithSameType != null && IndexOf(itemWithSameType) != index) {
-                RaiseValueTypeAlreadyExistException(item.MeasureUnit);
+            if(itemWithSameMeasureUnit != null && IndexOf(itemWithSameMeasureUnit) != index) {
+                RaiseMeasureUnitAlreadyExistsException(item.MeasureUnit);
             }
             base.SetItem(index, item);
         }

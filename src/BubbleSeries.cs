@@ -43,8 +43,8 @@ namespace DevExpress.Maui.Charts {
             // Passed through ProvideControllerAction so the reset also applies when the controller
             // is attached after this call.
             ProvideControllerAction(controller => {
-                IBubbleSeriesController barController = controller as IBubbleSeriesController;
-                if (barController != null) barController.ResetMinMaxSizes();
+                IBubbleSeriesController bubbleController = controller as IBubbleSeriesController;
+                if (bubbleController != null) bubbleController.ResetMinMaxSizes();
             });
         }
         /// <summary>

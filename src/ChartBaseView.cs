@@ -113,8 +113,8 @@ namespace DevExpress.Maui.Charts {
         internal void OnSelectionChanged(SelectionAction selectionAction, SeriesPointInfo selectedInfo, SeriesPointInfo deselectedInfo) {
             UpdateSelectedProperties();
             var selectedItems = selectedInfo == null ? Array.Empty<object>() : ConvertToDataItemsInfo(selectedInfo);
-            var deSelectedItems = deselectedInfo == null ? Array.Empty<object>() : ConvertToDataItemsInfo(deselectedInfo);
-            var eventArgs = new SelectionChangedEventArgs(selectionAction, selectedItems, deSelectedItems);
+            var deselectedItems = deselectedInfo == null ? Array.Empty<object>() : ConvertToDataItemsInfo(deselectedInfo);
+            var eventArgs = new SelectionChangedEventArgs(selectionAction, selectedItems, deselectedItems);
             SelectionChanged?.Invoke(this, eventArgs);
         }
         /// <summary>

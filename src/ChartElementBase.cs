@@ -38,16 +38,16 @@ namespace DevExpress.Maui.Charts {
         protected virtual void OnChildRemovedCore(Element child, int index, bool isVisibleChild) {
         }
         protected static void OnLogicalChildChanged(BindableObject bindable, object oldValue, object newValue) {
-            if(!(bindable is ChartElementBase listEditor))
+            if(!(bindable is ChartElementBase owner))
                 return;
             // Check is relaxed so swapping a child already in a logical tree does not throw, and
             // is restored afterwards.
-            listEditor.ChildrenConnector.ThrowExceptionIfLogicalChildIsInTree = false;
+            owner.ChildrenConnector.ThrowExceptionIfLogicalChildIsInTree = false;
             if(oldValue is ChartElement oldElement)
-                listEditor.LogicalChildrenCore.Remove(oldElement);
+                owner.LogicalChildrenCore.Remove(oldElement);
             if(newValue is ChartElement element)
-                listEditor.LogicalChildrenCore.Add(element);
-            listEditor.ChildrenConnector.ThrowExceptionIfLogicalChildIsInTree = true;
+                owner.LogicalChildrenCore.Add(element);
+            owner.ChildrenConnector.ThrowExceptionIfLogicalChildIsInTree = true;
         }
         protected INativeElementController Controller { get { return controller; } }
 

@@ -28,42 +28,41 @@ namespace DevExpress.Maui.Charts {
         /// index out of range throws.
         /// </summary>
         protected override IList<object> ConvertToDataItemsInfo(params SeriesPointInfo[] itemsInfo) {
-            List<object> retVal = new List<object>();
-            foreach (var i in itemsInfo) {
-                var series = Series[i.SeriesIndex];
-                if (i.DataPointIndices != null && i.DataPointIndices.Length > 0) {
-                    var dataSeries = series.Data;
-                    foreach (var j in i.DataPointIndices) {
-                        var data = dataSeries.GetKey(j);
-                        retVal.Add(data);
+            List<object> result = new List<object>();
+            foreach (var info in itemsInfo) {
+                var series = Series[info.SeriesIndex];
+                if (info.DataPointIndices != null && info.DataPointIndices.Length > 0) {
+                    var seriesData = series.Data;
+                    foreach (var index in info.DataPointIndices) {
+                        result.Add(seriesData.GetKey(index));
                     }
                 }
                 else {
                     // No point indices means the whole series was selected, so the series object
                     // stands in for data.
-                    retVal.Add(series);
+                    result.Add(series);
                 }
             }
-            return retVal;
+            return result;
         }
         /// <summary>
         /// Unlike the selection mapping, a series with no indices still produces one entry, with
         /// empty data.
         /// </summary>
         protected override IList<SeriesPointData> ConvertToPlatformInfo(params SeriesPointInfo[] itemsInfo) {
-            List<SeriesPointData> retval = new List<SeriesPointData>();
-            foreach (var i in itemsInfo) {
-                var series = Series[i.SeriesIndex];
-                List<object> data = new List<object>();
-                if (i.DataPointIndices != null && i.DataPointIndices.Length > 0) {
-                    var dataSeries = series.Data;
-                    foreach (var j in i.DataPointIndices) {
-                        data.Add(dataSeries.GetKey(j));
+            List<SeriesPointData> result = new List<SeriesPointData>();
+            foreach (var info in itemsInfo) {
+                var series = Series[info.SeriesIndex];
+                List<object> keys = new List<object>();
+                if (info.DataPointIndices != null && info.DataPointIndices.Length > 0) {
+                    var seriesData = series.Data;
+                    foreach (var index in info.DataPointIndices) {
+                        keys.Add(seriesData.GetKey(index));
                     }
                 }
-                retval.Add(new SeriesPointData(series, data));
+                result.Add(new SeriesPointData(series, keys));
             }
-            return retval;
+            return result;
         }
         public PieChartView() {
             // Series is read-only, so this collection lives for the view's lifetime and the

@@ -6,7 +6,7 @@ namespace DevExpress.Maui.Charts;
 /// <include file='../../../../docs/charts/DevExpress.Maui.Charts/RangeBase.xml' path='docs/Class[@name="RangeBase"]/summary/*' />
 public abstract class RangeBase: ChartElement {
 
-	#region propertes
+	#region properties
 
 	/// <include file='../../../../docs/charts/DevExpress.Maui.Charts/RangeBase.xml' path='docs/Class[@name="RangeBase"]/SideMargin/*' />
 	public double SideMargin {
