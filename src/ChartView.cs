@@ -190,12 +190,10 @@ namespace DevExpress.Maui.Charts {
         /// </summary>
         void OnChartElementPropertyChanged(ChartElement oldValue, ChartElement newValue) {
             if (oldValue != null) {
-                ChartElement obj = oldValue as ChartElement;
-                RemoveLogicalChild(obj);
+                RemoveLogicalChild(oldValue);
             }
             if (newValue != null) {
-                ChartElement obj = newValue as ChartElement;
-                AddLogicalChild(obj);
+                AddLogicalChild(newValue);
             }
         }
         /// <summary>
@@ -302,8 +300,7 @@ namespace DevExpress.Maui.Charts {
                     if (dataOwner != null) {
                         IXYSeriesData data = dataOwner.Data;
                         foreach (int index in info.DataPointIndices) {
-                            object internalData = data.GetKey(index);
-                            result.Add(internalData);
+                            result.Add(data.GetKey(index));
                         }
                     }
                 } else {

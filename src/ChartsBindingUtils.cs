@@ -18,15 +18,12 @@ class ChartsBindingUtils : BindingUtils {
     protected override BindingUtils.BeforeChildChangedResult BeforeChildChanged(object oldValue, object newValue) {
         var oldElement = oldValue as BindableObject;
         var newElement = newValue as BindableObject;
-        IWrappedElement wrapped = null;
         // An old value that is not bindable but is wrapped gets a wrapper, so it can be detached
         // like a bindable child.
-        if(oldElement == null) {
-            if((wrapped = oldValue as IWrappedElement) != null)
-                oldElement = wrapped.CreateWrapper();
-        }
-        if(newElement == null && newValue is IWrappedElement)
-            newElement = ((IWrappedElement)newValue).CreateWrapper();
+        if(oldElement == null && oldValue is IWrappedElement oldWrapped)
+            oldElement = oldWrapped.CreateWrapper();
+        if(newElement == null && newValue is IWrappedElement newWrapped)
+            newElement = newWrapped.CreateWrapper();
         return new BeforeChildChangedResult() { NewElement = newElement, OldElement = oldElement };
     }
     /// <summary>
@@ -35,10 +32,7 @@ class ChartsBindingUtils : BindingUtils {
     /// </summary>
     protected override void AfterChildChanged(object oldValue, object newValue) {
         var oldElement = oldValue as BindableObject;
-        IWrappedElement wrapped = null;
-        if(oldElement == null) {
-            if((wrapped = oldValue as IWrappedElement) != null)
-                wrapped.DestroyWrapper();
-        }
+        if(oldElement == null && oldValue is IWrappedElement wrapped)
+            wrapped.DestroyWrapper();
     }
 }
