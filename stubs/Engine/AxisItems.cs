@@ -84,7 +84,7 @@ namespace DevExpress.Android.Charts {
     }
     public class NumericStrip : StripBase<double> {
         public NumericStrip() {
-            MinLimit = 1;
+            MaxLimit = 1;
         }
     }
     public class DateTimeStrip : StripBase<DateTime> {
